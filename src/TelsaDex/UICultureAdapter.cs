@@ -25,7 +25,7 @@ namespace Evritra.Modern.Contracts.TelsaDex
 			else
 			{
 				// Other tags keep the part before the first dash. "de-AT" gives "de", "sr-Cyrl-RS"
-				// gives "sr_latn", and "zh-hans" gives "zh_hans".
+				// gives "sr_latn", "zh-hant" gives "zh_hant", and other "zh" tags give "zh_hans".
 				int dashIndex = lj.IndexOf('-');
 				string cu = dashIndex < 0 ? lj : lj.Substring(0, dashIndex);
 
@@ -35,7 +35,7 @@ namespace Evritra.Modern.Contracts.TelsaDex
 				}
 				else if (cu == "zh")
 				{
-					return "zh_hans";
+					return lj.StartsWith("zh-hant") ? "zh_hant" : "zh_hans";
 				}
 
 				return cu.ToLower();

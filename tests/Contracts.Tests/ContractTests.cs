@@ -26,6 +26,7 @@ public class ContractTests
         var cases = new[]
         {
             ("zh-CN", "zh_hans"), ("zh-SG", "zh_hans"), ("zh-TW", "zh_hant"), ("zh-CHT", "zh_hant"),
+            ("zh-Hant", "zh_hant"), ("zh-Hant-US", "zh_hant"), ("zh-Hans-HK", "zh_hans"),
             ("pt-BR", "pt_br"), ("pt-PT", "pt"), ("sr-Cyrl-RS", "sr_latn"), ("de-AT", "de"), ("en", "en"),
         };
         var rowTypes = typeof(KeywordItem).Assembly.GetTypes()
