@@ -8,17 +8,17 @@ namespace Evritra.Modern.Contracts.TelsaDex
 		public static string GetUICultureString(string originalUICulture)
 		{
 			// This throws on null input.
-			var lj = originalUICulture.ToLower();
+			var lowerCulture = originalUICulture.ToLower();
 			
-			if (lj == "zh-cn" || lj == "zh-chs" || lj == "zh-sg")
+			if (lowerCulture == "zh-cn" || lowerCulture == "zh-chs" || lowerCulture == "zh-sg")
 			{
 				return "zh_hans";
 			}
-			else if (lj == "zh-hk" || lj == "zh-tw" || lj == "zh-mo" || lj == "zh-cht")
+			else if (lowerCulture == "zh-hk" || lowerCulture == "zh-tw" || lowerCulture == "zh-mo" || lowerCulture == "zh-cht")
 			{
 				return "zh_hant";
 			}
-			else if (lj == "pt-br")
+			else if (lowerCulture == "pt-br")
 			{
 				return "pt_br";
 			}
@@ -26,19 +26,19 @@ namespace Evritra.Modern.Contracts.TelsaDex
 			{
 				// Other tags keep the part before the first dash. "de-AT" gives "de", "sr-Cyrl-RS"
 				// gives "sr_latn", "zh-hant" gives "zh_hant", and other "zh" tags give "zh_hans".
-				int dashIndex = lj.IndexOf('-');
-				string cu = dashIndex < 0 ? lj : lj.Substring(0, dashIndex);
+				int dashIndex = lowerCulture.IndexOf('-');
+				string languageCode = dashIndex < 0 ? lowerCulture : lowerCulture.Substring(0, dashIndex);
 
-				if (cu == "sr")
+				if (languageCode == "sr")
 				{
 					return "sr_latn";
 				}
-				else if (cu == "zh")
+				else if (languageCode == "zh")
 				{
-					return lj.StartsWith("zh-hant") ? "zh_hant" : "zh_hans";
+					return lowerCulture.StartsWith("zh-hant") ? "zh_hant" : "zh_hans";
 				}
 
-				return cu.ToLower();
+				return languageCode.ToLower();
 			}
 		}
 
