@@ -38,7 +38,7 @@ namespace Evritra.Modern.Contracts.TelsaDex
 					return lowerCulture.StartsWith("zh-hant") ? "zh_hant" : "zh_hans";
 				}
 
-				return languageCode.ToLower();
+				return languageCode;
 			}
 		}
 
